@@ -1,4 +1,4 @@
-#:project ../001_SilverlightApplication1/src
+#:project ../SilverlightApplication1
 using SilverlightApplication1;
 
 var context = new WebContext();
